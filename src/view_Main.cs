@@ -36,9 +36,9 @@ namespace ABB.Robotics.SDK.Views
         {
             base.Activate();
         }
-        public void InitNewContext(object o)
+        public void InitNewContext(object context)
         {
-            base.InitNewContext(o);
+            base.InitNewContext(context);
         }
     }
 }

@@ -23,6 +23,6 @@ namespace ABB.Robotics.Tps.SDK.Base
         public void Uninstall() => Console.WriteLine("Uninstall");
         public void Deactivate() => Console.WriteLine("Deactivate");
         public void Activate() => Console.WriteLine("Activate");
-        public void InitNewContext(object o) => Console.WriteLine($"InitNewContext {o}");
+        public void InitNewContext(object context) => Console.WriteLine($"InitNewContext {context}");
     }
 }
